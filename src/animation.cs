@@ -8,19 +8,24 @@ using UnityScript.Lang;
 [Serializable]
 public class animation : MonoBehaviour
 {
+    internal int entries;
+    
     public animation()
     {
     }
     
     /// <summary>
-    /// Runs as a coroutine; re-entering within 1.75 seconds lets an earlier "close" cut a new
-    /// "open" short.
+    /// Runs as a coroutine; "close" plays 1.75 seconds after the last entry only.
     /// </summary>
     public virtual IEnumerator OnMouseEnter()
     {
+        int entry = ++entries;
         ((Component)(this)).animation.Play("open");
         yield return new WaitForSeconds(1.75f);
-        ((Component)(this)).animation.Play("close");
+        if (entry == entries)
+        {
+            ((Component)(this)).animation.Play("close");
+        }
     }
     
     public virtual void Main()
