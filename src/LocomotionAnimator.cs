@@ -18,7 +18,7 @@ public class LocomotionAnimator : MonoBehaviour
     
     public virtual void Start()
     {
-        animator = ((Animator)(((Component)(this)).GetComponent(typeof(Animator))));
+        animator = ((Animator)(GetComponent(typeof(Animator))));
     }
     
     public virtual void Update()

@@ -20,11 +20,11 @@ public class animation : MonoBehaviour
     public virtual IEnumerator OnMouseEnter()
     {
         int entry = ++entries;
-        ((Component)(this)).animation.Play("open");
+        animation.Play("open");
         yield return new WaitForSeconds(1.75f);
         if (entry == entries)
         {
-            ((Component)(this)).animation.Play("close");
+            animation.Play("close");
         }
     }
     
